@@ -21,6 +21,7 @@ namespace ExportDataServiceStandIn {
         const string Ns = "http://tempuri.org/", Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         // The data file: a line "#Section|Column|…" starts a section, each further line is a row of it.
         static Dictionary<string, List<string[]>> data;
+        static readonly Dictionary<string, XmlSerializer[]> Wrappers = new Dictionary<string, XmlSerializer[]>();
         static readonly Dictionary<string, string> Keys = new Dictionary<string, string> {
             { "item", "Item" }, { "wpItem", "Item" }, { "itemSeg", "ItemSegment" }, { "itemSegment", "ItemSegment" },
             { "wpItemSeg", "ItemSegment" }, { "districtCode", "DistrictCode" }, { "district", "DistrictCode" },
@@ -67,11 +68,15 @@ namespace ExportDataServiceStandIn {
                 reader.ReadToFollowing("Body", Soap);
                 reader.Read();
                 reader.MoveToContent();
-                var values = (object[])Wrapper(op, ps.Select(p => Member(p.Name, p.ParameterType))).Deserialize(reader);
+                XmlSerializer[] wrappers;
+                if (!Wrappers.TryGetValue(op, out wrappers))
+                    Wrappers[op] = wrappers = XmlSerializer.FromMappings(new XmlMapping[] {
+                        Wrapper(op, ps.Select(p => Member(p.Name, p.ParameterType))), Wrapper(op + "Response", new[] { Member(op + "Result", method.ReturnType) }) });
+                var values = (object[])wrappers[0].Deserialize(reader);
                 var args = new Dictionary<string, object>();
                 for (int i = 0; i < ps.Length; i++) args[ps[i].Name] = values[i];
                 result = Answer(op, method.ReturnType, args);
-                response = Wrapper(op + "Response", new[] { Member(op + "Result", method.ReturnType) });
+                response = wrappers[1];
             } catch (Exception e) {
                 fault = e.GetBaseException().Message;
                 context.Response.StatusCode = 500;
@@ -97,10 +102,9 @@ namespace ExportDataServiceStandIn {
             return new XmlReflectionMember { MemberName = name, MemberType = type };
         }
 
-        // The serializer of an operation's wrapper element, as the client's XmlSerializer format writes and reads it.
-        static XmlSerializer Wrapper(string element, IEnumerable<XmlReflectionMember> members) {
-            var mapping = new XmlReflectionImporter(null, Ns).ImportMembersMapping(element, Ns, members.ToArray(), true);
-            return XmlSerializer.FromMappings(new XmlMapping[] { mapping })[0];
+        // The mapping of an operation's wrapper element, as the client's XmlSerializer format writes and reads it.
+        static XmlMapping Wrapper(string element, IEnumerable<XmlReflectionMember> members) {
+            return new XmlReflectionImporter(null, Ns).ImportMembersMapping(element, Ns, members.ToArray(), true);
         }
 
         static object Answer(string op, Type type, Dictionary<string, object> args) {
